@@ -1,0 +1,10 @@
+namespace Spring.DataBinding.Data
+{
+	/// <summary>
+	/// Asks for the name of the player p.
+	/// </summary>
+	public class GetName {
+		
+		public string p;
+	}
+}

@@ -1,0 +1,10 @@
+namespace Spring.DataBinding.Data
+{
+	/// <summary>
+	/// The reply to GetName: the name n.
+	/// </summary>
+	public class GetNameResponse {
+		
+		public string n;
+	}
+}
