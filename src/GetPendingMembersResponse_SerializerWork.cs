@@ -43,11 +43,9 @@ namespace Spring.DataBinding.Workers
 			{
 				od.member_names.Add(inReader.ReadString());
 			}
-			// The roles count is read into the same local used for names; it is a fresh value from
-			// the stream.
-			data_member_names_len = inReader.ReadInt32();
+			int data_member_roles_len = inReader.ReadInt32();
 			od.member_roles = new List<System.String>();
-			for (int i=0; i < data_member_names_len; i++)
+			for (int i=0; i < data_member_roles_len; i++)
 			{
 				od.member_roles.Add(inReader.ReadString());
 			}
