@@ -38,17 +38,13 @@ namespace Spring.DataBinding.Workers
 			od.r = new List<System.Collections.Generic.Dictionary<System.Int32,System.String>>();
 			for (int i=0; i < data_r_len; i++)
 			{
-				Dictionary<int, string> od_iter;
-				int data_r_iter_len;
 				// Each map's entry count is read from the stream just before its pairs.
-				data_r_iter_len = inReader.ReadInt32();
-				od_iter = new Dictionary<int, string>();
+				int data_r_iter_len = inReader.ReadInt32();
+				Dictionary<int, string> od_iter = new Dictionary<int, string>();
 				for (int i_iter=0; i_iter < data_r_iter_len; i_iter++)
 				{
-					int od_iterkey;
-					od_iterkey = inReader.ReadInt32();
-					string od_itervalue;
-					od_itervalue = inReader.ReadString();
+					int od_iterkey = inReader.ReadInt32();
+					string od_itervalue = inReader.ReadString();
 					// Add throws on a repeated key, so a stream with duplicate keys in one map
 					// fails to read.
 					od_iter.Add( od_iterkey, od_itervalue );
