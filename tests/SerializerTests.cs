@@ -9,9 +9,9 @@ using Xunit;
 namespace Spring.DataBinding.Tests
 {
 	/// <summary>
-	/// One test a job: each message is written through Utils into a MemoryStream, read back from
-	/// it, and must come back whole with no byte left over. One class, so that the tests, which
-	/// share the static worker pools, run one at a time.
+	/// One test per group of messages: each message is written through Utils into a MemoryStream,
+	/// read back from it, and must come back whole with no byte left over. One class, so that the
+	/// tests, which share the static worker pools, run one at a time.
 	/// </summary>
 	public class SerializerTests {
 		
